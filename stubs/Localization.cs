@@ -108,7 +108,7 @@ public class AbpStringLocalizer(
         Find(name) is { } text ? new LocalizedString(name, text) : new LocalizedString(name, name, true);
 
     public LocalizedString this[string name, params object[] arguments] =>
-        Find(name) is { } text ? new LocalizedString(name, string.Format(text, arguments)) : this[name];
+        Find(name) is { } text ? new LocalizedString(name, string.Format(text, arguments)) : new LocalizedString(name, name, true);
 
     public IEnumerable<LocalizedString> GetAllStrings(bool includeParentCultures)
     {
