@@ -31,9 +31,8 @@ public class RollerDomainSharedModule : AbpModule
 
         Configure<Volo.Abp.Localization.ExceptionHandling.AbpExceptionLocalizationOptions>(options =>
         {
-            // Error codes starting with the "Ics.Roller" prefix are translated through
-            // RollerResource, so RollerErrorCodes.Prefix must stay equal to this namespace string.
-            options.MapCodeNamespace("Ics.Roller", typeof(RollerResource));
+            // Error codes starting with RollerErrorCodes.Prefix are translated through RollerResource.
+            options.MapCodeNamespace(RollerErrorCodes.Prefix, typeof(RollerResource));
         });
 
     }
